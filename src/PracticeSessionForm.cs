@@ -177,6 +177,9 @@ namespace Ocarina_Sheet_Music_Practice
 
         private void PracticeSessionForm_FormClosed(object sender, FormClosedEventArgs e)
         {
+            // The timers would go on writing to the labels of the closed window.
+            m_questionTimer.Dispose();
+            m_answerTimer.Dispose();
             m_fingeringFonts.Dispose();
             m_notationFonts.Dispose();
         }
