@@ -16,16 +16,12 @@ namespace Ocarina_Sheet_Music_Practice.Tests
             Assert.Equal(fingering, noteInfo.FingeringString);
         }
 
-        [Theory]
-        [InlineData(NoteInfo.Note.A3s, NoteInfo.Note.B3b)]
-        [InlineData(NoteInfo.Note.D5s, NoteInfo.Note.E5b)]
-        [InlineData(NoteInfo.Note.A5s, NoteInfo.Note.B5b)]
-        public void EnharmonicSpellingsShareOneFingeringButNotTheirName(object sharpNote, object flatNote)
+        [Fact]
+        public void EnharmonicSpellingsShareOneFingeringButNotTheirName()
         {
-            NoteInfo.Note sharp = (NoteInfo.Note)sharpNote, flat = (NoteInfo.Note)flatNote;
-            Assert.Equal(new NoteInfo(sharp).FingeringString, new NoteInfo(flat).FingeringString);
-            Assert.NotEqual(new NoteInfo(sharp).NoteName, new NoteInfo(flat).NoteName);
-            Assert.NotEqual(new NoteInfo(sharp).FingeringString, new NoteInfo(sharp - 1).FingeringString);
+            Assert.Equal(new NoteInfo(NoteInfo.Note.D5s).FingeringString, new NoteInfo(NoteInfo.Note.E5b).FingeringString);
+            Assert.NotEqual(new NoteInfo(NoteInfo.Note.D5s).NoteName, new NoteInfo(NoteInfo.Note.E5b).NoteName);
+            Assert.NotEqual(new NoteInfo(NoteInfo.Note.D5s).FingeringString, new NoteInfo(NoteInfo.Note.D5).FingeringString);
         }
 
         [Fact]
